@@ -1,0 +1,1 @@
+CREATE TABLE Sredstvo (SredstvoID INTEGER PRIMARY KEY);
