@@ -12,13 +12,11 @@ public partial class _Default : System.Web.UI.Page
     /// Declared here so Page_Load can set its Text; the control must exist in the markup.
     /// </summary>
     protected Label Label1;
-    private int id;
 
     protected void Page_Load(object sender, EventArgs e)
     {
         // Runs on every request, postbacks included, so the label always shows the latest
         // identifier.
-        id = BibliotekaDataAccess.vratiSredstvoID();
-        Label1.Text = id.ToString();
+        Label1.Text = BibliotekaDataAccess.vratiSredstvoID().ToString();
     }
 }
